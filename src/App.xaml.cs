@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace CVS_AndComboColumn
+{
+    public partial class App : Application
+    {
+    }
+
+}
